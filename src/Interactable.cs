@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public enum InteractableType { NONE, LETTER }
+
+public class Interactable : MonoBehaviour
+{
+    public InteractableType InteractableType;
+}
